@@ -56,6 +56,12 @@ public partial class showHideScript : MonoBehaviour
 		// Runs every frame, so visibility follows currentScreen even between presses.
 		changeVisibility();
 	}
+	public virtual void changeVisibility()
+	{
+		for (int i = 0; i < Extensions.get_length(layers); i++) {
+			this.layers[i].SetActive(i == this.currentScreen);
+		}
+	}
 	public virtual void Main()
 	{
 	}
