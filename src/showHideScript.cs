@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityScript.Lang;
 
 [Serializable]
 public partial class showHideScript : MonoBehaviour
@@ -43,7 +42,7 @@ public partial class showHideScript : MonoBehaviour
 		// Wraps on the layers count, not the text arrays, so layerNames and layerDescriptions need
 		// at least as many entries as layers. With five layers, index 4 advances to 5 and resets
 		// to 0.
-		if (this.currentScreen == Extensions.get_length(layers)) {
+		if (this.currentScreen == this.layers.Length) {
 			this.currentScreen = 0;
 		}
 		this.layerNameLabel.text = this.layerNames[this.currentScreen];
@@ -58,7 +57,7 @@ public partial class showHideScript : MonoBehaviour
 	}
 	public virtual void changeVisibility()
 	{
-		for (int i = 0; i < Extensions.get_length(layers); i++) {
+		for (int i = 0; i < this.layers.Length; i++) {
 			this.layers[i].SetActive(i == this.currentScreen);
 		}
 	}

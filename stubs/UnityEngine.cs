@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine and UnityScript's runtime: only the members that src/ calls.
+// Plain stand-in for the Unity engine: only the members that src/ calls.
 namespace UnityEngine
 {
 	public class MonoBehaviour
@@ -45,15 +45,5 @@ namespace UnityEngine.UI
 	public class Text
 	{
 		public string text;
-	}
-}
-namespace UnityScript.Lang
-{
-	public static class Extensions
-	{
-		public static int get_length(System.Array array)
-		{
-			return array.Length;
-		}
 	}
 }
